@@ -1,0 +1,6 @@
+namespace Magellan.Graph
+{
+    public interface IGraphPreviewSettings
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Models.Timeseries
+{
+    public interface ITimeseriesModel
+    {
+    }
+}
